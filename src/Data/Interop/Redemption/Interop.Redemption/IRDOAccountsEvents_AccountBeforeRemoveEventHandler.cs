@@ -1,0 +1,7 @@
+namespace Redemption 
+{
+	using System.Runtime.InteropServices;
+
+	[ComVisible(false)]
+	public delegate void IRDOAccountsEvents_AccountBeforeRemoveEventHandler([In] [MarshalAs(UnmanagedType.Interface)] RDOAccount Account);
+}

@@ -1,0 +1,308 @@
+namespace Redemption
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    using System.Threading;
+
+    // Helper class that is used to sink events from unmanaged code.
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class IRDOFoldersEvents_SinkHelper : Redemption.IRDOFoldersEvents
+    {
+        public Redemption.IRDOFoldersEvents_FolderChangeEventHandler m_FolderChangeDelegate;
+        public Redemption.IRDOFoldersEvents_FolderAddEventHandler m_FolderAddDelegate;
+        public Redemption.IRDOFoldersEvents_FolderRemoveEventHandler m_FolderRemoveDelegate;
+        public Redemption.IRDOFoldersEvents_CollectionModifiedEventHandler m_CollectionModifiedDelegate;
+
+        public int m_dwCookie;
+
+        public void FolderChange(Redemption.RDOFolder rdoFolder)
+        {
+            if (m_FolderChangeDelegate != null) m_FolderChangeDelegate(rdoFolder);
+        }
+
+        public void FolderAdd(Redemption.RDOFolder rdoFolder)
+        {
+            if (m_FolderAddDelegate != null) m_FolderAddDelegate(rdoFolder);
+        }
+
+        public void FolderRemove(string Store)
+        {
+            if (m_FolderRemoveDelegate != null) m_FolderRemoveDelegate(Store);
+        }
+
+        public void CollectionModified()
+        {
+            if (m_CollectionModifiedDelegate != null) m_CollectionModifiedDelegate();
+        }
+
+        internal IRDOFoldersEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_FolderChangeDelegate = null;
+            m_FolderAddDelegate = null;
+            m_FolderRemoveDelegate = null;
+            m_CollectionModifiedDelegate = null;
+        }
+    }
+
+    // Implementation of the class that exposes strongly typed
+    // IRDOFoldersEvents events.
+    sealed partial class IRDOFoldersEvents_EventProvider : Redemption.IRDOFoldersEvents_Event, IDisposable
+    {
+        #region constructors
+        public IRDOFoldersEvents_EventProvider(Object container)
+        {
+            m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container, false);
+        }
+        #endregion
+
+        #region event subscription methods
+        public void add_FolderChange(Redemption.IRDOFoldersEvents_FolderChangeEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                IRDOFoldersEvents_SinkHelper helper = new IRDOFoldersEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_FolderChangeDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_FolderChange(Redemption.IRDOFoldersEvents_FolderChangeEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_aEventSinkHelpers == null) return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    IRDOFoldersEvents_SinkHelper helper = (IRDOFoldersEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_FolderChangeDelegate != null && helper.m_FolderChangeDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count == 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_FolderAdd(Redemption.IRDOFoldersEvents_FolderAddEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                IRDOFoldersEvents_SinkHelper helper = new IRDOFoldersEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_FolderAddDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_FolderAdd(Redemption.IRDOFoldersEvents_FolderAddEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_aEventSinkHelpers == null) return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    IRDOFoldersEvents_SinkHelper helper = (IRDOFoldersEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_FolderAddDelegate != null && helper.m_FolderAddDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count == 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_FolderRemove(Redemption.IRDOFoldersEvents_FolderRemoveEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                IRDOFoldersEvents_SinkHelper helper = new IRDOFoldersEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_FolderRemoveDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_FolderRemove(Redemption.IRDOFoldersEvents_FolderRemoveEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_aEventSinkHelpers == null) return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    IRDOFoldersEvents_SinkHelper helper = (IRDOFoldersEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_FolderRemoveDelegate != null && helper.m_FolderRemoveDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count == 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void add_CollectionModified(Redemption.IRDOFoldersEvents_CollectionModifiedEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    Init();
+                }
+                IRDOFoldersEvents_SinkHelper helper = new IRDOFoldersEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_CollectionModifiedDelegate = value;
+                m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public void remove_CollectionModified(Redemption.IRDOFoldersEvents_CollectionModifiedEventHandler value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_aEventSinkHelpers == null) return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    IRDOFoldersEvents_SinkHelper helper = (IRDOFoldersEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_CollectionModifiedDelegate != null && helper.m_CollectionModifiedDelegate.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count == 1)
+                        {
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        #endregion
+
+        #region private methods
+        private void Init()
+        {
+            IConnectionPoint connectionPoint = null;
+            Guid tmp = new System.Guid(new byte [] {(byte)0xd1,(byte)0x7d,(byte)0x15,(byte)0x45,(byte)0xf5,(byte)0xce,(byte)0xfc,(byte)0x4e,(byte)0x99,(byte)0xf8,(byte)0x79,(byte)0x70,(byte)0x93,(byte)0x4c,(byte)0xc5,(byte)0x5d});
+            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out connectionPoint);
+            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+        #endregion
+
+        #region private fields
+        // WeakReference to the ConnectionPointContainer parent.
+        private WeakReference m_wkConnectionPointContainer;
+
+        // ArrayList of EventSinkHelper objects.
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        // ConnectionPoint associated with the events managed by this class.
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint
+            m_ConnectionPoint;
+
+        #endregion
+
+        #region IDisposable
+        // Dispose method implemented in order to break the circular dependency
+        // between EventProvider and ConnectionPointContainer;
+        public void Dispose()
+        {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+        #endregion
+
+    }
+}

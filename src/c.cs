@@ -1,0 +1,45 @@
+using Redemption;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Redemption
+{
+    [ComImport]
+    [Guid("B50F4209-31A5-4A96-98E6-6234898D41B7")]
+    [ComSourceInterfaces("Redemption.IRDOFolderEvents")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class RDOFolderClass : IRDOFolder, RDOFolder, IRDOFolderEvents_Event
+    {
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int GetIDsFromNames([In, MarshalAs(UnmanagedType.BStr)] string GUID, [In, MarshalAs(UnmanagedType.Struct)] object ID);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PropList GetPropList([In] int Flags, [In, Optional, MarshalAs(UnmanagedType.Struct)] object UseUnicode);
+
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern NamedProperty GetNamesFromIDs([In, MarshalAs(UnmanagedType.IUnknown)] object MAPIProp, [In] int PropTag);
+
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void CopyTo([In, MarshalAs(UnmanagedType.Struct)] object DestObj);
+
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Save();
+
+        [DispId(20)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Delete();
+
+        [DispId(21)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern RDOFolder MoveTo([In, MarshalAs(UnmanagedType.Interface)] RDOFolder DestinationFolder);
+    }
+}

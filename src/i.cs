@@ -1,0 +1,37 @@
+using Redemption;
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Redemption
+{
+    [ComImport]
+    [Guid("30A9D2D2-0B81-450E-A6E3-74BC33749F1A")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class RDOFavoritesClass : IRDOFavorites, RDOFavorites, IEnumerable
+    {
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [DispId(203)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern RDOFavorite Item([In, MarshalAs(UnmanagedType.Struct)] object IndexOrNameOrFolder);
+
+        [DispId(204)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern RDOFavorite Add([In, MarshalAs(UnmanagedType.Interface)] RDOFolder Folder);
+
+        [DispId(205)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Remove([In, MarshalAs(UnmanagedType.Struct)] object IndexOrNameOrFolder);
+
+        [DispId(206)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Clear();
+    }
+}

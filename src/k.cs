@@ -1,0 +1,22 @@
+using Redemption;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Redemption
+{
+    [ComImport]
+    [Guid("A16E63FB-A057-4056-9103-4E40F02BA9A2")]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class RDOFolderSearchCriteriaClass : IRDOFolderSearchCriteria, RDOFolderSearchCriteria
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Clear();
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern _Restriction SetKind([In] RestrictionKind Kind);
+    }
+}
