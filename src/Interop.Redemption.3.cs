@@ -291,6 +291,11 @@ namespace Redemption
         MAPI_W_POSITION_CHANGED = 0x40481
     }
 
+    [ComImport, Guid("31CE2164-4D5C-4508-BCA7-B10E11D08E6B"), CoClass(typeof(MAPIFolderClass))]
+    public interface MAPIFolder : ISafeMAPIFolder
+    {
+    }
+
     [Guid("03C4C5F4-1893-444C-B8D8-002F0034DA92"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class MAPIFolderClass : ISafeMAPIFolder, MAPIFolder

@@ -1,5 +1,11 @@
 namespace Redemption {
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("6A005F3E-7B33-402B-9C6C-1FC67FF206C7")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RDOWeatherLocationsClass))]
+    public interface RDOWeatherLocations : IRDOWeatherLocations {
+    }
+
     // Generated from the following COM object: RDOWeatherLocations
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -42,6 +48,12 @@ namespace Redemption {
         public virtual extern void Clear();
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("53A11E5B-A07D-4E9A-9EA3-B903295E8A12")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RDOWeatherLocationsStaticClass))]
+    public interface RDOWeatherLocationsStatic : IRDOWeatherLocationsStatic {
+    }
+
     // Generated from the following COM object: RDOWeatherLocationsStatic
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("BA3BF5A5-EC30-409A-B2DA-82FA8BA98B44")]
@@ -71,6 +83,12 @@ namespace Redemption {
         public virtual extern void _Reserved2();
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("9F11E54E-13F7-42D5-9BE8-5973BAE94B69")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RDOWeatherServicesClass))]
+    public interface RDOWeatherServices : IRDOWeatherServices {
+    }
+
     // Generated from the following COM object: RDOWeatherServices
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("52C6D5A7-4F0F-4A55-991F-2B522097A553")]
@@ -85,6 +103,12 @@ namespace Redemption {
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743812)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Save();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("E206FB9D-3F15-4130-A977-3FCAD9CE1188")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RTFEditorClass))]
+    public interface RTFEditor : IRTFEditor {
     }
 
     // Generated from the following COM object: RTFEditor
@@ -137,6 +161,12 @@ namespace Redemption {
         olTNEF = 1025,
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("60E5F55E-236F-422D-A5F9-560F1778CCD4")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RestrictionAndClass))]
+    public interface RestrictionAnd : IRestrictionAnd {
+    }
+
     // Generated from the following COM object: RestrictionAnd
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -162,6 +192,12 @@ namespace Redemption {
         public virtual extern _Restriction Item([global::System.Runtime.InteropServices.InAttribute()] int Index);
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("205C0C08-8FD8-49E4-BC1C-8DB84092A954")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RestrictionCommentClass))]
+    public interface RestrictionComment : IRestrictionComment {
+    }
+
     // Generated from the following COM object: RestrictionComment
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -172,6 +208,12 @@ namespace Redemption {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern _Restriction SetKind([global::System.Runtime.InteropServices.InAttribute()] RestrictionKind Kind);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("1D5D6B1D-98D4-40E5-BE7A-3122FDDE4EC7")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RestrictionCountClass))]
+    public interface RestrictionCount : IRestrictionCount {
     }
 
     // Generated from the following COM object: RestrictionCount
@@ -217,6 +259,12 @@ namespace Redemption {
         RES_COUNT = 11,
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2B539D9C-127A-4F10-855F-EF31C83D2007")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RestrictionNotClass))]
+    public interface RestrictionNot : IRestrictionNot {
+    }
+
     // Generated from the following COM object: RestrictionNot
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("3C1DB2AB-87E0-437E-9FE9-577CD03CB43D")]
@@ -227,6 +275,12 @@ namespace Redemption {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern _Restriction SetKind([global::System.Runtime.InteropServices.InAttribute()] RestrictionKind Kind);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("278EAD7A-2A45-4D4E-ACB4-A1A4AD9BB54B")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RestrictionOrClass))]
+    public interface RestrictionOr : IRestrictionOr {
     }
 
     // Generated from the following COM object: RestrictionOr
@@ -254,6 +308,12 @@ namespace Redemption {
         public virtual extern _Restriction Item([global::System.Runtime.InteropServices.InAttribute()] int Index);
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("62B6A513-3764-42CD-8410-9B81E8DFF135")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(RestrictionSubClass))]
+    public interface RestrictionSub : IRestrictionSub {
+    }
+
     // Generated from the following COM object: RestrictionSub
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("6EE92F5C-8FC2-48F5-A3C8-4AE56CE8515F")]
@@ -264,6 +324,12 @@ namespace Redemption {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern _Restriction SetKind([global::System.Runtime.InteropServices.InAttribute()] RestrictionKind Kind);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("35EFAD55-134A-47BF-912A-44A9D9FD556F")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SafeAppointmentItemClass))]
+    public interface SafeAppointmentItem : ISafeAppointmentItem {
     }
 
     // Generated from the following COM object: SafeAppointmentItem
@@ -302,6 +368,12 @@ namespace Redemption {
         public virtual extern void MarkSaved();
     }
 
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("3120A5E4-552D-4EDF-8C48-70C5D5FF22D2")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SafeContactItemClass))]
+    public interface SafeContactItem : ISafeContactItem {
+    }
+
     // Generated from the following COM object: SafeContactItem
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -336,6 +408,12 @@ namespace Redemption {
         [global::System.Runtime.InteropServices.DispIdAttribute(1610874893)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MarkSaved();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("D7E6FB7C-A22F-4A9D-A89D-653D1AA37324")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SafeCurrentUserClass))]
+    public interface SafeCurrentUser : ISafeCurrentUser {
     }
 
     // Generated from the following COM object: SafeCurrentUser

@@ -1,5 +1,17 @@
 namespace Redemption {
 
+    public enum rdoAccountCategory
+    {
+    }
+
+    public enum rdoClientRuleConditionType
+    {
+    }
+
+    public enum rdoDefaultFolders
+    {
+    }
+
     public enum rdoFileUnderId
     {
         fasAdHoc = 0,
@@ -97,7 +109,7 @@ namespace Redemption {
         rdoOther = 3
     }
 
-    public enum rdoMarkInterval
+    public enum OlMarkInterval
     {
         olMarkToday = 0,
         olMarkTomorrow = 1,

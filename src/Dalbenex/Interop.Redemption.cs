@@ -1,5 +1,11 @@
 namespace Redemption {
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("EBB4EBA9-D546-4C85-A05A-167BF875FB83")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeDistListClass))]
+    public interface SafeDistList : Redemption.ISafeDistList {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("7C4A630A-DE98-4E3E-8093-E8F5E159BB72")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -65,6 +71,12 @@ namespace Redemption {
         public virtual extern void MarkSaved();
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D6B8D3F2-18AE-453D-86FA-05DFD01DB618")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeExplorerClass))]
+    public interface SafeExplorer : Redemption.ISafeExplorer {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("C3B05695-AE2C-4FD5-A191-2E4C782C03E0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -112,6 +124,12 @@ namespace Redemption {
         public virtual extern void ShowSenderPhoto([System.Runtime.InteropServices.InAttribute()] bool Value);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6E4C6020-2932-4DDD-BDA8-998AE4CDF50D")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeInspectorClass))]
+    public interface SafeInspector : Redemption.ISafeInspector {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("ED323630-B4FD-4628-BC6A-D4CC44AE3F00")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -149,6 +167,12 @@ namespace Redemption {
         [System.Runtime.InteropServices.DispIdAttribute(1610743828)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void InvokeControl([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object AutomationId);
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D80AC53D-E102-4A55-A265-529A626515E5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeItemsClass))]
+    public interface SafeItems : Redemption.ISafeItems {
     }
 
     [System.Reflection.DefaultMemberAttribute("_Item")]
@@ -197,6 +221,12 @@ namespace Redemption {
         public virtual extern Redemption.MessageItem _Item([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("E3EC74BB-5522-462D-A00F-2728C53FCA04")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeJournalItemClass))]
+    public interface SafeJournalItem : Redemption.ISafeJournalItem {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("C5AA36A1-8BD1-47E0-90F8-47E7239C6EA1")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -235,6 +265,12 @@ namespace Redemption {
 }
 namespace Redemption {
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("0A95BE2D-1543-46BE-AD6D-18653034BF87")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeMailItemClass))]
+    public interface SafeMailItem : Redemption.ISafeMailItem, Redemption.ISafeMailItemEvents_Event {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("741BEEFD-AEC0-4AFF-84AF-4F61D15F5526")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Redemption.ISafeMailItemEvents\0\0")]
@@ -269,6 +305,15 @@ namespace Redemption {
         [System.Runtime.InteropServices.DispIdAttribute(1610874893)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MarkSaved();
+
+        public virtual extern event ISafeMailItemEvents_ForwardAsAttachmentEventHandler ForwardAsAttachment;
+        public virtual extern event ISafeMailItemEvents_NewMeetingEventHandler NewMeeting;
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F7919641-3978-4668-8388-7310329C800E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeMeetingItemClass))]
+    public interface SafeMeetingItem : Redemption.ISafeMeetingItem {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("FA2CBAFB-F7B1-4F41-9B7A-73329A6C1CB7")]
@@ -306,6 +351,12 @@ namespace Redemption {
         public virtual extern void MarkSaved();
     }
 
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("6A5D680A-8F9F-4752-A056-2C0273F60B4E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafePostItemClass))]
+    public interface SafePostItem : Redemption.ISafePostItem {
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("11E2BC0C-5D4F-4E0C-B438-501FFE05A382")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -339,6 +390,12 @@ namespace Redemption {
         [System.Runtime.InteropServices.DispIdAttribute(1610874893)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void MarkSaved();
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("5C61669E-F0CE-4126-B365-316588E6228F")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SafeRecipientClass))]
+    public interface SafeRecipient : Redemption.ISafeRecipient {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("D79392C4-324D-47CF-8400-C6B654283119")]

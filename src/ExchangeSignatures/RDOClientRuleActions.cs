@@ -4,6 +4,11 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Collections;
 
+    [ComImport, Guid("33CBA311-B5B8-4C26-A69A-90A93DAAB8E9"), CoClass(typeof(RDOClientRuleActionsClass))]
+    public interface RDOClientRuleActions : IRDOClientRuleActions
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("000610CE-0000-0000-C000-000000000046")]
     public class RDOClientRuleActionsClass : IRDOClientRuleActions, RDOClientRuleActions, IEnumerable
     {

@@ -4,6 +4,11 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Collections;
 
+    [ComImport, Guid("91447AD6-F99F-4ED3-88AD-B294E0912AC8"), CoClass(typeof(RDOClientRuleConditionsClass))]
+    public interface RDOClientRuleConditions : IRDOClientRuleConditions
+    {
+    }
+
     [ComImport, Guid("000610D8-0000-0000-C000-000000000046"), ClassInterface(ClassInterfaceType.None)]
     public class RDOClientRuleConditionsClass : IRDOClientRuleConditions, RDOClientRuleConditions, IEnumerable
     {

@@ -4,6 +4,11 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Collections;
 
+    [ComImport, Guid("B313B67C-A34F-4304-86AF-3E6A0F88CBC9"), CoClass(typeof(RDOClientRulesClass))]
+    public interface RDOClientRules : IRDOClientRules
+    {
+    }
+
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("123B1041-CA5F-432B-AA07-E1892CF5F2AE")]
     public class RDOClientRulesClass : IRDOClientRules, RDOClientRules, IEnumerable
     {

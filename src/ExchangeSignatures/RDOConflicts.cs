@@ -4,6 +4,11 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Collections;
 
+    [ComImport, Guid("F14C4E51-1921-454B-B194-8C58148F168D"), CoClass(typeof(RDOConflictsClass))]
+    public interface RDOConflicts : IRDOConflicts
+    {
+    }
+
     [ComImport, Guid("0B32F99A-18DE-4443-8F81-C2F1F3A87868"), ClassInterface(ClassInterfaceType.None)]
     public class RDOConflictsClass : IRDOConflicts, RDOConflicts, IEnumerable
     {

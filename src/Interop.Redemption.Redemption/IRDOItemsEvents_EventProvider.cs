@@ -6,6 +6,16 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
 namespace Redemption
 {
+	[ComEventInterface(typeof(IRDOItemsEvents), typeof(IRDOItemsEvents_EventProvider))]
+	[ComVisible(false)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface IRDOItemsEvents_Event
+	{
+		event IRDOItemsEvents_ItemChangeEventHandler ItemChange;
+		event IRDOItemsEvents_ItemAddEventHandler ItemAdd;
+		event IRDOItemsEvents_ItemRemoveEventHandler ItemRemove;
+		event IRDOItemsEvents_CollectionModifiedEventHandler CollectionModified;
+	}
 	internal sealed class IRDOItemsEvents_EventProvider : IRDOItemsEvents_Event, IDisposable
 	{
 		private WeakReference m_wkConnectionPointContainer;
@@ -288,6 +298,10 @@ namespace Redemption
 				}
 			}
 		}
+		event IRDOItemsEvents_ItemChangeEventHandler IRDOItemsEvents_Event.ItemChange { add { add_ItemChange(value); } remove { remove_ItemChange(value); } }
+		event IRDOItemsEvents_ItemAddEventHandler IRDOItemsEvents_Event.ItemAdd { add { add_ItemAdd(value); } remove { remove_ItemAdd(value); } }
+		event IRDOItemsEvents_ItemRemoveEventHandler IRDOItemsEvents_Event.ItemRemove { add { add_ItemRemove(value); } remove { remove_ItemRemove(value); } }
+		event IRDOItemsEvents_CollectionModifiedEventHandler IRDOItemsEvents_Event.CollectionModified { add { add_CollectionModified(value); } remove { remove_CollectionModified(value); } }
 		public IRDOItemsEvents_EventProvider(object wkConnectionPoint)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)wkConnectionPoint, false);

@@ -4,6 +4,13 @@ namespace Redemption
     using System.Runtime.InteropServices;
 
     [ComImport]
+    [Guid("E7707B13-1256-4BB0-A1AB-A59F1B6EEF9C")]
+    [CoClass(typeof(RDOFoldersClass))]
+    public interface RDOFolders : IRDOFolders, IRDOFoldersEvents_Event
+    {
+    }
+
+    [ComImport]
     [Guid("6F468BD6-2BD8-4984-ABB1-CEADA5D47A97")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Redemption.IRDOFoldersEvents\0\0")]
@@ -68,6 +75,17 @@ namespace Redemption
         [DispId(0xca)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern RDOSearchFolder OpenOrAddSearchFolder([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.Struct), Optional] object Type);
+        public virtual extern event IRDOFoldersEvents_FolderChangeEventHandler FolderChange;
+        public virtual extern event IRDOFoldersEvents_FolderAddEventHandler FolderAdd;
+        public virtual extern event IRDOFoldersEvents_FolderRemoveEventHandler FolderRemove;
+        public virtual extern event IRDOFoldersEvents_CollectionModifiedEventHandler CollectionModified;
+    }
+
+    [ComImport]
+    [Guid("2F2F7C8C-FE44-49DF-9B24-AD22A9937652")]
+    [CoClass(typeof(RDOFreeBusyRangeClass))]
+    public interface RDOFreeBusyRange : IRDOFreeBusyRange
+    {
     }
 
     [ComImport]
@@ -83,6 +101,13 @@ namespace Redemption
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
+    }
+
+    [ComImport]
+    [Guid("3A967384-6CAB-4A29-9F9F-E47C2626880A")]
+    [CoClass(typeof(RDOHTTPAccountClass))]
+    public interface RDOHTTPAccount : IRDOHTTPAccount
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -110,6 +135,13 @@ namespace Redemption
         public virtual extern void _ReservedMethod5();
     }
 
+    [ComImport]
+    [Guid("9059EE9C-E410-4F05-9DE8-3C955BC281D5")]
+    [CoClass(typeof(RDOIMAPAccountClass))]
+    public interface RDOIMAPAccount : IRDOIMAPAccount
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("47A3FE8A-277E-447F-8330-0B3B485A904E")]
     [ComImport]
@@ -133,6 +165,13 @@ namespace Redemption
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(21)]
         public virtual extern void _ReservedMethod5();
+    }
+
+    [ComImport]
+    [Guid("F8408EB8-6B65-4704-810C-29795E67C0DD")]
+    [CoClass(typeof(RDOItemsClass))]
+    public interface RDOItems : IRDOItems, IRDOItemsEvents_Event
+    {
     }
 
     [ComImport]
@@ -231,5 +270,9 @@ namespace Redemption
         [MethodImpl(MethodImplOptions.InternalCall)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Placeholder6();
+        public virtual extern event IRDOItemsEvents_ItemChangeEventHandler ItemChange;
+        public virtual extern event IRDOItemsEvents_ItemAddEventHandler ItemAdd;
+        public virtual extern event IRDOItemsEvents_ItemRemoveEventHandler ItemRemove;
+        public virtual extern event IRDOItemsEvents_CollectionModifiedEventHandler CollectionModified;
     }
 }

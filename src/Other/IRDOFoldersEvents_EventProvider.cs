@@ -48,6 +48,17 @@ namespace Redemption
         }
     }
 
+    [ComEventInterface(typeof(Redemption.IRDOFoldersEvents), typeof(Redemption.IRDOFoldersEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOFoldersEvents_Event
+    {
+        event Redemption.IRDOFoldersEvents_FolderChangeEventHandler FolderChange;
+        event Redemption.IRDOFoldersEvents_FolderAddEventHandler FolderAdd;
+        event Redemption.IRDOFoldersEvents_FolderRemoveEventHandler FolderRemove;
+        event Redemption.IRDOFoldersEvents_CollectionModifiedEventHandler CollectionModified;
+    }
+
     // Implementation of the class that exposes strongly typed
     // IRDOFoldersEvents events.
     sealed partial class IRDOFoldersEvents_EventProvider : Redemption.IRDOFoldersEvents_Event, IDisposable
@@ -268,6 +279,11 @@ namespace Redemption
             }
         }
 
+        event Redemption.IRDOFoldersEvents_FolderChangeEventHandler Redemption.IRDOFoldersEvents_Event.FolderChange { add { add_FolderChange(value); } remove { remove_FolderChange(value); } }
+        event Redemption.IRDOFoldersEvents_FolderAddEventHandler Redemption.IRDOFoldersEvents_Event.FolderAdd { add { add_FolderAdd(value); } remove { remove_FolderAdd(value); } }
+        event Redemption.IRDOFoldersEvents_FolderRemoveEventHandler Redemption.IRDOFoldersEvents_Event.FolderRemove { add { add_FolderRemove(value); } remove { remove_FolderRemove(value); } }
+        event Redemption.IRDOFoldersEvents_CollectionModifiedEventHandler Redemption.IRDOFoldersEvents_Event.CollectionModified { add { add_CollectionModified(value); } remove { remove_CollectionModified(value); } }
+
         #endregion
 
         #region private methods
@@ -299,7 +315,7 @@ namespace Redemption
         // between EventProvider and ConnectionPointContainer;
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion

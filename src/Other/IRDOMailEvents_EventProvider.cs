@@ -2,58 +2,64 @@ namespace Redemption
 {
     using System;
     using System.Collections;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    // Helper class that is used to sink events from unmanaged code.
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class IRDOMailEvents_SinkHelper : Redemption.IRDOMailEvents
+    // Source interface of the events that Redemption raises on an RDOMail.
+    [ComImport]
+    [Guid("0D00E38E-315D-49D5-9331-80BC1559C0E7")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IRDOMailEvents
     {
-        public Redemption.IRDOMailEvents_OnModifiedEventHandler m_OnModifiedDelegate;
-        public Redemption.IRDOMailEvents_OnDeletedEventHandler m_OnDeletedDelegate;
-        public Redemption.IRDOMailEvents_OnMovedEventHandler m_OnMovedDelegate;
-        public Redemption.IRDOMailEvents_OnCloseEventHandler m_OnCloseDelegate;
-        public Redemption.IRDOMailEvents_OnMovedExEventHandler m_OnMovedExDelegate;
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnModified();
 
-        public int m_dwCookie;
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDeleted();
 
-        public void OnModified()
-        {
-            if (m_OnModifiedDelegate != null) m_OnModifiedDelegate();
-        }
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMoved();
 
-        public void OnDeleted()
-        {
-            if (m_OnDeletedDelegate != null) m_OnDeletedDelegate();
-        }
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnClose();
 
-        public void OnMoved()
-        {
-            if (m_OnMovedDelegate != null) m_OnMovedDelegate();
-        }
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMovedEx([In] [MarshalAs(UnmanagedType.BStr)] string OldEntryID, [In] [MarshalAs(UnmanagedType.BStr)] string LastFolder);
+    }
 
-        public void OnClose()
-        {
-            if (m_OnCloseDelegate != null) m_OnCloseDelegate();
-        }
+    [ComVisible(false)]
+    public delegate void IRDOMailEvents_OnModifiedEventHandler();
 
-        public void OnMovedEx(out bool Cancel)
-        {
-            if (m_OnMovedExDelegate != null) m_OnMovedExDelegate(out Cancel);
-            else Cancel = false;
-        }
+    [ComVisible(false)]
+    public delegate void IRDOMailEvents_OnDeletedEventHandler();
 
-        internal IRDOMailEvents_SinkHelper()
-        {
-            m_dwCookie = 0;
-            m_OnModifiedDelegate = null;
-            m_OnDeletedDelegate = null;
-            m_OnMovedDelegate = null;
-            m_OnCloseDelegate = null;
-            m_OnMovedExDelegate = null;
-        }
+    [ComVisible(false)]
+    public delegate void IRDOMailEvents_OnMovedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IRDOMailEvents_OnCloseEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IRDOMailEvents_OnMovedExEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string OldEntryID, [In] [MarshalAs(UnmanagedType.BStr)] string LastFolder);
+
+    [ComEventInterface(typeof(Redemption.IRDOMailEvents), typeof(Redemption.IRDOMailEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOMailEvents_Event
+    {
+        event Redemption.IRDOMailEvents_OnModifiedEventHandler OnModified;
+        event Redemption.IRDOMailEvents_OnDeletedEventHandler OnDeleted;
+        event Redemption.IRDOMailEvents_OnMovedEventHandler OnMoved;
+        event Redemption.IRDOMailEvents_OnCloseEventHandler OnClose;
+        event Redemption.IRDOMailEvents_OnMovedExEventHandler OnMovedEx;
     }
 
     // Implementation of the class that exposes strongly typed
@@ -332,6 +338,12 @@ namespace Redemption
             }
         }
 
+        event Redemption.IRDOMailEvents_OnModifiedEventHandler Redemption.IRDOMailEvents_Event.OnModified { add { add_OnModified(value); } remove { remove_OnModified(value); } }
+        event Redemption.IRDOMailEvents_OnDeletedEventHandler Redemption.IRDOMailEvents_Event.OnDeleted { add { add_OnDeleted(value); } remove { remove_OnDeleted(value); } }
+        event Redemption.IRDOMailEvents_OnMovedEventHandler Redemption.IRDOMailEvents_Event.OnMoved { add { add_OnMoved(value); } remove { remove_OnMoved(value); } }
+        event Redemption.IRDOMailEvents_OnCloseEventHandler Redemption.IRDOMailEvents_Event.OnClose { add { add_OnClose(value); } remove { remove_OnClose(value); } }
+        event Redemption.IRDOMailEvents_OnMovedExEventHandler Redemption.IRDOMailEvents_Event.OnMovedEx { add { add_OnMovedEx(value); } remove { remove_OnMovedEx(value); } }
+
         #endregion
 
         #region private methods
@@ -363,7 +375,7 @@ namespace Redemption
         // between EventProvider and ConnectionPointContainer;
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
         #endregion

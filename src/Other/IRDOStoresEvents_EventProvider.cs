@@ -1,7 +1,54 @@
 namespace Redemption
 {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
+
+    [ComImport]
+    [Guid("002DACC3-FE8F-44CE-A877-24BA0CEB9057")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IRDOStoresEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void StoreChange([In] [MarshalAs(UnmanagedType.Interface)] Redemption.RDOStore Store);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void StoreAdd([In] [MarshalAs(UnmanagedType.Interface)] Redemption.RDOStore Store);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void StoreRemove([In] [MarshalAs(UnmanagedType.BStr)] string StoreDescription);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void CollectionModified();
+    }
+
+    [ComVisible(false)]
+    public delegate void IRDOStoresEvents_StoreChangeEventHandler([In] [MarshalAs(UnmanagedType.Interface)] Redemption.RDOStore Store);
+
+    [ComVisible(false)]
+    public delegate void IRDOStoresEvents_StoreAddEventHandler([In] [MarshalAs(UnmanagedType.Interface)] Redemption.RDOStore Store);
+
+    [ComVisible(false)]
+    public delegate void IRDOStoresEvents_StoreRemoveEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string StoreDescription);
+
+    [ComVisible(false)]
+    public delegate void IRDOStoresEvents_CollectionModifiedEventHandler();
+
+    [ComEventInterface(typeof(Redemption.IRDOStoresEvents), typeof(Redemption.IRDOStoresEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOStoresEvents_Event
+    {
+        event Redemption.IRDOStoresEvents_StoreChangeEventHandler StoreChange;
+        event Redemption.IRDOStoresEvents_StoreAddEventHandler StoreAdd;
+        event Redemption.IRDOStoresEvents_StoreRemoveEventHandler StoreRemove;
+        event Redemption.IRDOStoresEvents_CollectionModifiedEventHandler CollectionModified;
+    }
 
     // Helper class that is used to sink events from unmanaged code.
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]

@@ -5,6 +5,13 @@ namespace Redemption
 	using System.Runtime.InteropServices;
 
 	[ComImport]
+	[Guid("DA18E730-205D-4CED-9E61-4DBBC35D2EE5")]
+	[CoClass(typeof(RDOContactItemClass))]
+	public interface RDOContactItem : IRDOContactItem, IRDOMailEvents_Event
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("55CF8FC9-DD9A-43FC-9777-27BCFEF1BDE5")]
 	[ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
@@ -111,5 +118,11 @@ namespace Redemption
 		[DispId(0x600400ea)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void ResetBusinessCard();
+
+		public virtual extern event IRDOMailEvents_OnModifiedEventHandler OnModified;
+		public virtual extern event IRDOMailEvents_OnDeletedEventHandler OnDeleted;
+		public virtual extern event IRDOMailEvents_OnMovedEventHandler OnMoved;
+		public virtual extern event IRDOMailEvents_OnCloseEventHandler OnClose;
+		public virtual extern event IRDOMailEvents_OnMovedExEventHandler OnMovedEx;
 	}
 }

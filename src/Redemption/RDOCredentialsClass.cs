@@ -5,6 +5,13 @@ namespace Redemption
 	using System.Runtime.InteropServices;
 
 	[ComImport]
+	[Guid("96024813-36F6-4415-ACC1-9A12288395A8")]
+	[CoClass(typeof(RDOCredentialsClass))]
+	public interface RDOCredentials : IRDOCredentials
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("D24E50D7-8945-409E-954D-F15793F13F8C")]
 	public class RDOCredentialsClass : IRDOCredentials, RDOCredentials

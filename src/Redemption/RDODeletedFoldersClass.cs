@@ -9,6 +9,13 @@ namespace Redemption
 	using global::System.Runtime.InteropServices;
 
 	[ComImport]
+	[Guid("4E78349E-594E-4523-A91B-9995E8C89C23")]
+	[CoClass(typeof(RDODeletedFoldersClass))]
+	public interface RDODeletedFolders : IRDODeletedFolders, IRDOFoldersEvents_Event
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("004C5EDB-95BF-4FCB-BDA7-820A2D45787D")]
 	[ComSourceInterfaces("Redemption.IRDOFoldersEvents\0\0")]
@@ -91,5 +98,10 @@ namespace Redemption
 		[DispId(0x60030000)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern RDOFolder Restore([In, MarshalAs(UnmanagedType.Struct)] object Index, [Optional, In, MarshalAs(UnmanagedType.Struct)] object DestinationFolder, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Move);
+
+		public virtual extern event IRDOFoldersEvents_FolderChangeEventHandler FolderChange;
+		public virtual extern event IRDOFoldersEvents_FolderAddEventHandler FolderAdd;
+		public virtual extern event IRDOFoldersEvents_FolderRemoveEventHandler FolderRemove;
+		public virtual extern event IRDOFoldersEvents_CollectionModifiedEventHandler CollectionModified;
 	}
 }

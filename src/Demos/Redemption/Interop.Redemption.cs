@@ -1,11 +1,114 @@
 namespace Redemption
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Security;
     using ComTypes = System.Runtime.InteropServices.ComTypes;
 
     #pragma warning disable 108
+
+    [ComImport]
+    [Guid("D27B50F3-C404-423D-96E6-4EADFBB83571")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IRDOFolderEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnModified();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDeleted();
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMoved();
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSearchComplete();
+
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMovedEx([In] [MarshalAs(UnmanagedType.BStr)] string OldEntryID, [In] [MarshalAs(UnmanagedType.BStr)] string LastFolder);
+
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMessageCreated([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnFolderCreated([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+        [DispId(8)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMessageDeleted([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+        [DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMessageModified([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnFolderModified([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnProgress([In] int state, [In] int position, [In] int total);
+    }
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnModifiedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnDeletedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnMovedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnSearchCompleteEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnMovedExEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string OldEntryID, [In] [MarshalAs(UnmanagedType.BStr)] string LastFolder);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnMessageCreatedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnFolderCreatedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnMessageDeletedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnMessageModifiedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnFolderModifiedEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderEvents_OnProgressEventHandler([In] int state, [In] int position, [In] int total);
+
+    [ComEventInterface(typeof(IRDOFolderEvents), typeof(IRDOFolderEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOFolderEvents_Event
+    {
+        event IRDOFolderEvents_OnModifiedEventHandler OnModified;
+        event IRDOFolderEvents_OnDeletedEventHandler OnDeleted;
+        event IRDOFolderEvents_OnMovedEventHandler OnMoved;
+        event IRDOFolderEvents_OnSearchCompleteEventHandler OnSearchComplete;
+        event IRDOFolderEvents_OnMovedExEventHandler OnMovedEx;
+        event IRDOFolderEvents_OnMessageCreatedEventHandler OnMessageCreated;
+        event IRDOFolderEvents_OnFolderCreatedEventHandler OnFolderCreated;
+        event IRDOFolderEvents_OnMessageDeletedEventHandler OnMessageDeleted;
+        event IRDOFolderEvents_OnMessageModifiedEventHandler OnMessageModified;
+        event IRDOFolderEvents_OnFolderModifiedEventHandler OnFolderModified;
+        event IRDOFolderEvents_OnProgressEventHandler OnProgress;
+    }
 
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -132,6 +235,36 @@ namespace Redemption
             m_OnFolderModifiedDelegate = null;
             m_OnProgressDelegate = null;
         }
+    }
+
+    [ComImport]
+    [Guid("BFFCC45C-D97E-48A1-9548-6796FA0334EC")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IRDOSessionEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnNewMail([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnOfflineStateChange();
+    }
+
+    [ComVisible(false)]
+    public delegate void IRDOSessionEvents_OnNewMailEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string EntryID);
+
+    [ComVisible(false)]
+    public delegate void IRDOSessionEvents_OnOfflineStateChangeEventHandler();
+
+    [ComEventInterface(typeof(IRDOSessionEvents), typeof(IRDOSessionEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOSessionEvents_Event
+    {
+        event IRDOSessionEvents_OnNewMailEventHandler OnNewMail;
+        event IRDOSessionEvents_OnOfflineStateChangeEventHandler OnOfflineStateChange;
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -806,9 +939,21 @@ namespace Redemption
             m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer) ConnectionPointContainer_, false);
         }
 
+        event IRDOFolderEvents_OnModifiedEventHandler IRDOFolderEvents_Event.OnModified { add { add_OnModified(value); } remove { remove_OnModified(value); } }
+        event IRDOFolderEvents_OnDeletedEventHandler IRDOFolderEvents_Event.OnDeleted { add { add_OnDeleted(value); } remove { remove_OnDeleted(value); } }
+        event IRDOFolderEvents_OnMovedEventHandler IRDOFolderEvents_Event.OnMoved { add { add_OnMoved(value); } remove { remove_OnMoved(value); } }
+        event IRDOFolderEvents_OnSearchCompleteEventHandler IRDOFolderEvents_Event.OnSearchComplete { add { add_OnSearchComplete(value); } remove { remove_OnSearchComplete(value); } }
+        event IRDOFolderEvents_OnMovedExEventHandler IRDOFolderEvents_Event.OnMovedEx { add { add_OnMovedEx(value); } remove { remove_OnMovedEx(value); } }
+        event IRDOFolderEvents_OnMessageCreatedEventHandler IRDOFolderEvents_Event.OnMessageCreated { add { add_OnMessageCreated(value); } remove { remove_OnMessageCreated(value); } }
+        event IRDOFolderEvents_OnFolderCreatedEventHandler IRDOFolderEvents_Event.OnFolderCreated { add { add_OnFolderCreated(value); } remove { remove_OnFolderCreated(value); } }
+        event IRDOFolderEvents_OnMessageDeletedEventHandler IRDOFolderEvents_Event.OnMessageDeleted { add { add_OnMessageDeleted(value); } remove { remove_OnMessageDeleted(value); } }
+        event IRDOFolderEvents_OnMessageModifiedEventHandler IRDOFolderEvents_Event.OnMessageModified { add { add_OnMessageModified(value); } remove { remove_OnMessageModified(value); } }
+        event IRDOFolderEvents_OnFolderModifiedEventHandler IRDOFolderEvents_Event.OnFolderModified { add { add_OnFolderModified(value); } remove { remove_OnFolderModified(value); } }
+        event IRDOFolderEvents_OnProgressEventHandler IRDOFolderEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }
@@ -955,9 +1100,12 @@ namespace Redemption
             m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer) ConnectionPointContainer_, false);
         }
 
+        event IRDOSessionEvents_OnNewMailEventHandler IRDOSessionEvents_Event.OnNewMail { add { add_OnNewMail(value); } remove { remove_OnNewMail(value); } }
+        event IRDOSessionEvents_OnOfflineStateChangeEventHandler IRDOSessionEvents_Event.OnOfflineStateChange { add { add_OnOfflineStateChange(value); } remove { remove_OnOfflineStateChange(value); } }
+
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -2,6 +2,12 @@ namespace Redemption {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("78412EB9-E06B-4484-BC85-0B1594F6E23A")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AddressEntryClass))]
+    public interface AddressEntry : IAddressEntry {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("65CFBFC8-2A9A-4FA6-8AAC-9E71ED326C4E")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AddressEntryClass : IAddressEntry, AddressEntry {

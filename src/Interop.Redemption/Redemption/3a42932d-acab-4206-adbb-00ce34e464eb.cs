@@ -2,6 +2,12 @@ namespace Redemption {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("82B58FCB-73F3-46DC-A52D-74D3FE359702")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AttachmentsClass))]
+    public interface Attachments : IAttachments {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3A21A2BF-2A1C-4F83-9F59-26EC1D0C5511")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AttachmentsClass : IAttachments, Attachments, System.Collections.IEnumerable {

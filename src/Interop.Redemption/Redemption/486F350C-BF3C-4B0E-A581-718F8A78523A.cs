@@ -2,6 +2,12 @@ namespace Redemption {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C1DFD382-E253-434D-B22D-2E47233B6147")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AddressEntriesClass))]
+    public interface AddressEntries : IAddressEntries {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("47127D67-4DDD-4563-A3C3-AD16D0ADF17A")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AddressEntriesClass : IAddressEntries, AddressEntries, System.Collections.IEnumerable {

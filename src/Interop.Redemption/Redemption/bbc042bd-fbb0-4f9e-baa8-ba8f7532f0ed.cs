@@ -2,6 +2,12 @@ namespace Redemption {
     
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("FFBBDECE-4363-4B4D-B35E-39EFF228C723")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(DeletedItemsClass))]
+    public interface DeletedItems : IDeletedItems {
+    }
+
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9F705F1E-00BD-46AD-AB0F-2BA438E0FE91")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate))]

@@ -3,9 +3,56 @@ namespace Redemption
     using System;
     using System.Collections;
     using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
+
+    [ComImport]
+    [Guid("717A41A0-D1C6-448E-BA23-AA1006D67F4D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IRDOFolderSynchronizerEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSyncItem([In] [MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem SyncItem, [In, Out] [MarshalAs(UnmanagedType.Interface)] ref RDOMail NewMail, [In, Out] ref bool Cancel);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSyncHiddenItem([In] [MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem SyncItem, [In, Out] [MarshalAs(UnmanagedType.Interface)] ref RDOMail NewMail, [In, Out] ref bool Cancel);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSyncFolder([In] [MarshalAs(UnmanagedType.Interface)] RDOSyncFolderItem SyncFolder, [In, Out] ref bool Cancel);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnProgress([In] int Progress, [In] int ProgressMax, [In, Out] ref bool Cancel);
+    }
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderSynchronizerEvents_OnSyncItemEventHandler([In] [MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem SyncItem, [MarshalAs(UnmanagedType.Interface)] out RDOMail NewMail, [In, Out] ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderSynchronizerEvents_OnSyncHiddenItemEventHandler([In] [MarshalAs(UnmanagedType.Interface)] RDOSyncMessageItem SyncItem, [MarshalAs(UnmanagedType.Interface)] out RDOMail NewMail, [In, Out] ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderSynchronizerEvents_OnSyncFolderEventHandler([In] [MarshalAs(UnmanagedType.Interface)] RDOSyncFolderItem SyncFolder, [In, Out] ref bool Cancel);
+
+    [ComVisible(false)]
+    public delegate void IRDOFolderSynchronizerEvents_OnProgressEventHandler([In] int Progress, [In] int ProgressMax, [In, Out] ref bool Cancel);
+
+    [ComEventInterface(typeof(IRDOFolderSynchronizerEvents), typeof(IRDOFolderSynchronizerEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOFolderSynchronizerEvents_Event
+    {
+        event IRDOFolderSynchronizerEvents_OnSyncItemEventHandler OnSyncItem;
+        event IRDOFolderSynchronizerEvents_OnSyncHiddenItemEventHandler OnSyncHiddenItem;
+        event IRDOFolderSynchronizerEvents_OnSyncFolderEventHandler OnSyncFolder;
+        event IRDOFolderSynchronizerEvents_OnProgressEventHandler OnProgress;
+    }
 
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ClassInterface(ClassInterfaceType.None)]
@@ -66,6 +113,18 @@ namespace Redemption
             this.m_OnProgressDelegate = null;
         }
 	}
+
+    [ComEventInterface(typeof(IRDOAccountsEvents), typeof(IRDOAccountsEvents_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface IRDOAccountsEvents_Event
+    {
+        event IRDOAccountsEvents_AccountChangeEventHandler AccountChange;
+        event IRDOAccountsEvents_AccountAddEventHandler AccountAdd;
+        event IRDOAccountsEvents_AccountRemoveEventHandler AccountRemove;
+        event IRDOAccountsEvents_AccountBeforeRemoveEventHandler AccountBeforeRemove;
+        event IRDOAccountsEvents_AccountOrderChangeEventHandler AccountOrderChange;
+    }
 
 	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
     public sealed class IRDOAccountsEvents_SinkHelper : IRDOAccountsEvents
@@ -380,6 +439,11 @@ namespace Redemption
             }
         }
 		
+        event IRDOStoresEvents_StoreChangeEventHandler IRDOStoresEvents_Event.StoreChange { add { add_StoreChange(value); } remove { remove_StoreChange(value); } }
+        event IRDOStoresEvents_StoreAddEventHandler IRDOStoresEvents_Event.StoreAdd { add { add_StoreAdd(value); } remove { remove_StoreAdd(value); } }
+        event IRDOStoresEvents_StoreRemoveEventHandler IRDOStoresEvents_Event.StoreRemove { add { add_StoreRemove(value); } remove { remove_StoreRemove(value); } }
+        event IRDOStoresEvents_CollectionModifiedEventHandler IRDOStoresEvents_Event.CollectionModified { add { add_CollectionModified(value); } remove { remove_CollectionModified(value); } }
+
 		public IRDOStoresEvents_EventProvider(object pointContainer)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
@@ -689,7 +753,120 @@ namespace Redemption
             }
         }
 		
+        event IRDOAccountsEvents_AccountChangeEventHandler IRDOAccountsEvents_Event.AccountChange { add { add_AccountChange(value); } remove { remove_AccountChange(value); } }
+        event IRDOAccountsEvents_AccountAddEventHandler IRDOAccountsEvents_Event.AccountAdd { add { add_AccountAdd(value); } remove { remove_AccountAdd(value); } }
+        event IRDOAccountsEvents_AccountRemoveEventHandler IRDOAccountsEvents_Event.AccountRemove { add { add_AccountRemove(value); } remove { remove_AccountRemove(value); } }
+        event IRDOAccountsEvents_AccountBeforeRemoveEventHandler IRDOAccountsEvents_Event.AccountBeforeRemove { add { add_AccountBeforeRemove(value); } remove { remove_AccountBeforeRemove(value); } }
+        event IRDOAccountsEvents_AccountOrderChangeEventHandler IRDOAccountsEvents_Event.AccountOrderChange { add { add_AccountOrderChange(value); } remove { remove_AccountOrderChange(value); } }
+
 		public IRDOAccountsEvents_EventProvider(object pointContainer)
+		{
+			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
+		}
+
+        public void Dispose()
+        {
+            GC.SuppressFinalize(this);
+        }
+	}
+
+	internal sealed class IRDOFolderSynchronizerEvents_EventProvider : IRDOFolderSynchronizerEvents_Event, IDisposable
+	{
+        private WeakReference m_wkConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            IConnectionPoint ppCP = null;
+            Guid g = new Guid(new byte[] { 0xa0, 0x41, 0x7a, 0x71, 0xc6, 0xd1, 0x8e, 0x44, 0xba, 0x23, 
+                0xaa, 0x10, 6, 0xd6, 0x7f, 0x4d });
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out ppCP);
+            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        private void Advise(Action<IRDOFolderSynchronizerEvents_SinkHelper> setDelegate)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                IRDOFolderSynchronizerEvents_SinkHelper helper = new IRDOFolderSynchronizerEvents_SinkHelper();
+                int num = 0;
+                this.m_ConnectionPoint.Advise(helper, out num);
+                helper.m_dwCookie = num;
+                setDelegate(helper);
+                this.m_aEventSinkHelpers.Add(helper);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        private void Unadvise(Func<IRDOFolderSynchronizerEvents_SinkHelper, Delegate> getDelegate, Delegate value)
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IRDOFolderSynchronizerEvents_SinkHelper helper = (IRDOFolderSynchronizerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if ((getDelegate(helper) != null) && getDelegate(helper).Equals(value))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            if (count <= 1)
+                            {
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            return;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
+        public event IRDOFolderSynchronizerEvents_OnSyncItemEventHandler OnSyncItem
+        {
+            add { this.Advise(helper => helper.m_OnSyncItemDelegate = value); }
+            remove { this.Unadvise(helper => helper.m_OnSyncItemDelegate, value); }
+        }
+
+        public event IRDOFolderSynchronizerEvents_OnSyncHiddenItemEventHandler OnSyncHiddenItem
+        {
+            add { this.Advise(helper => helper.m_OnSyncHiddenItemDelegate = value); }
+            remove { this.Unadvise(helper => helper.m_OnSyncHiddenItemDelegate, value); }
+        }
+
+        public event IRDOFolderSynchronizerEvents_OnSyncFolderEventHandler OnSyncFolder
+        {
+            add { this.Advise(helper => helper.m_OnSyncFolderDelegate = value); }
+            remove { this.Unadvise(helper => helper.m_OnSyncFolderDelegate, value); }
+        }
+
+        public event IRDOFolderSynchronizerEvents_OnProgressEventHandler OnProgress
+        {
+            add { this.Advise(helper => helper.m_OnProgressDelegate = value); }
+            remove { this.Unadvise(helper => helper.m_OnProgressDelegate, value); }
+        }
+
+		public IRDOFolderSynchronizerEvents_EventProvider(object pointContainer)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
 		}
