@@ -113,7 +113,8 @@ namespace Redemption
                     for (int i = 0; i < count; i++)
                     {
                         ISafeMailItemEvents_SinkHelper helper = (ISafeMailItemEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if ((getDelegate(helper) != null) && getDelegate(helper).Equals(value))
+                        Delegate current = getDelegate(helper);
+                        if ((current != null) && current.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -51,30 +51,34 @@ namespace Redemption.Tests
             for (int i = 0; i < ps.Length; i++)
             {
                 if (!ps[i].IsByRef) continue;
-                answers[i] = MadeUpValue(ps[i].Type, i) is bool ? true : MadeUpValue(ps[i].Type, i);
+                answers[i] = ps[i].Type == typeof(bool) ? true : MadeUpValue(ps[i].Type, i);
                 body.Add(Expression.Assign(ps[i], Expression.Constant(answers[i], ps[i].Type)));
             }
             return Expression.Lambda(delegateType, Expression.Block(body), ps).Compile();
         }
 
-        static object Provider(EventSource source, Type eventInterface)
+        static object[] MadeUpArgs(MethodInfo raised)
         {
-            return typeof(EventSource).GetMethod("Provide").MakeGenericMethod(eventInterface).Invoke(source, null);
+            return raised.GetParameters()
+                .Select((p, i) => MadeUpValue(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, i)).ToArray();
         }
 
-        static Type Find(string name)
+        // The stand-in object with the event interface's source interface, and the provider over it.
+        static object ProviderOver(string name, out Type eventInterface, out Type sourceInterface, out EventSource source)
         {
-            return typeof(RDOFolderClass).Assembly.GetType("Redemption." + name);
+            eventInterface = typeof(RDOFolderClass).Assembly.GetType("Redemption." + name);
+            sourceInterface = ((ComEventInterfaceAttribute)eventInterface.GetCustomAttribute(typeof(ComEventInterfaceAttribute))).SourceInterface;
+            source = new EventSource(sourceInterface);
+            return typeof(EventSource).GetMethod("Provide").MakeGenericMethod(eventInterface).Invoke(source, null);
         }
 
         [Theory]
         [MemberData(nameof(EventInterfaces))]
         public void EveryHandlerGetsWhatTheServerRaises(string name)
         {
-            Type eventInterface = Find(name);
-            Type sourceInterface = ((ComEventInterfaceAttribute)eventInterface.GetCustomAttribute(typeof(ComEventInterfaceAttribute))).SourceInterface;
-            var source = new EventSource(sourceInterface);
-            object provider = Provider(source, eventInterface);
+            Type eventInterface, sourceInterface;
+            EventSource source;
+            object provider = ProviderOver(name, out eventInterface, out sourceInterface, out source);
             var calls = new Dictionary<string, List<object[]>>();
             var answers = new Dictionary<string, Dictionary<int, object>>();
             foreach (EventInfo e in eventInterface.GetEvents())
@@ -86,8 +90,7 @@ namespace Redemption.Tests
 
             foreach (EventInfo e in eventInterface.GetEvents())
             {
-                ParameterInfo[] parameters = sourceInterface.GetMethod(e.Name).GetParameters();
-                object[] args = parameters.Select((p, i) => MadeUpValue(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, i)).ToArray();
+                object[] args = MadeUpArgs(sourceInterface.GetMethod(e.Name));
                 object[] sent = (object[])args.Clone();
                 source.Raise(sourceInterface, e.Name, args);
 
@@ -111,13 +114,11 @@ namespace Redemption.Tests
         [MemberData(nameof(EventInterfaces))]
         public void RemovingAHandlerStopsOnlyThatHandler(string name)
         {
-            Type eventInterface = Find(name);
-            Type sourceInterface = ((ComEventInterfaceAttribute)eventInterface.GetCustomAttribute(typeof(ComEventInterfaceAttribute))).SourceInterface;
-            var source = new EventSource(sourceInterface);
-            object provider = Provider(source, eventInterface);
+            Type eventInterface, sourceInterface;
+            EventSource source;
+            object provider = ProviderOver(name, out eventInterface, out sourceInterface, out source);
             EventInfo e = eventInterface.GetEvents().First();
-            object[] args = sourceInterface.GetMethod(e.Name).GetParameters()
-                .Select((p, i) => MadeUpValue(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, i)).ToArray();
+            object[] args = MadeUpArgs(sourceInterface.GetMethod(e.Name));
             var kept = new List<object[]>();
             var removed = new List<object[]>();
             Delegate keptHandler = Recorder(e.EventHandlerType, kept, new Dictionary<int, object>());
