@@ -302,6 +302,33 @@ namespace Redemption
 		event IRDOItemsEvents_ItemAddEventHandler IRDOItemsEvents_Event.ItemAdd { add { add_ItemAdd(value); } remove { remove_ItemAdd(value); } }
 		event IRDOItemsEvents_ItemRemoveEventHandler IRDOItemsEvents_Event.ItemRemove { add { add_ItemRemove(value); } remove { remove_ItemRemove(value); } }
 		event IRDOItemsEvents_CollectionModifiedEventHandler IRDOItemsEvents_Event.CollectionModified { add { add_CollectionModified(value); } remove { remove_CollectionModified(value); } }
+		// Unadvises every sink and releases the connection point; Dispose runs it.
+		~IRDOItemsEvents_EventProvider()
+		{
+			checked {
+				object obj = this;
+				bool lockTaken = false;
+				try {
+					Monitor.Enter(obj, ref lockTaken);
+					if(this.m_ConnectionPoint != null) {
+						int nEventSinkCount = this.m_aEventSinkHelpers.Count;
+						for(int i = 0; i < nEventSinkCount; i++) {
+							IRDOItemsEvents_SinkHelper sink = (IRDOItemsEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					}
+				}
+				catch(Exception) {
+					// A finalizer must not throw: the server may be gone already.
+				}
+				finally  {
+					if(lockTaken) {
+						Monitor.Exit(obj);
+					}
+				}
+			}
+		}
 		public IRDOItemsEvents_EventProvider(object wkConnectionPoint)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)wkConnectionPoint, false);

@@ -147,6 +147,33 @@ namespace Redemption
             remove { this.Unadvise(helper => helper.m_NewMeetingDelegate, value); }
         }
 
+        // Unadvises every sink and releases the connection point; Dispose runs it.
+        ~ISafeMailItemEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        ISafeMailItemEvents_SinkHelper helper = (ISafeMailItemEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer must not throw: the server may be gone already.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         public ISafeMailItemEvents_EventProvider(object pointContainer)
         {
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
@@ -154,6 +181,7 @@ namespace Redemption
 
         public void Dispose()
         {
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
     }

@@ -371,6 +371,31 @@ namespace Redemption
         #endregion
 
         #region IDisposable
+        // Unadvises every sink and releases the ConnectionPoint; Dispose runs it.
+        ~IRDOMailEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint == null) return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; index++)
+                {
+                    IRDOMailEvents_SinkHelper helper = (IRDOMailEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+            catch (Exception)
+            {
+                // A finalizer must not throw: the server may be gone already.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         // Dispose method implemented in order to break the circular dependency
         // between EventProvider and ConnectionPointContainer;
         public void Dispose()

@@ -11,8 +11,8 @@ using Xunit;
 
 namespace Redemption.Tests
 {
-    // The event plumbing, run against the stand-in for the Redemption server's event side. Each
-    // test leaves one handler subscribed on every event: a provider whose last handler goes calls
+    // The event plumbing, run against the stand-in for the Redemption server's event side. No
+    // test removes an event's last handler: a provider whose last handler goes calls
     // Marshal.ReleaseComObject on the connection point, which Mono refuses for a managed one.
     public class EventTests
     {
@@ -136,6 +136,24 @@ namespace Redemption.Tests
             source.Raise(sourceInterface, e.Name, (object[])args.Clone());
             Assert.Equal(2, kept.Count);
             Assert.Single(removed);
+        }
+
+        // The CLR disposes the providers of a COM object when the object is released.
+        [Theory]
+        [MemberData(nameof(EventInterfaces))]
+        public void DisposingTheProviderUnadvisesEveryHandler(string name)
+        {
+            Type eventInterface, sourceInterface;
+            EventSource source;
+            object provider = ProviderOver(name, out eventInterface, out sourceInterface, out source);
+            var calls = new List<object[]>();
+            foreach (EventInfo e in eventInterface.GetEvents())
+                e.AddEventHandler(provider, Recorder(e.EventHandlerType, calls, new Dictionary<int, object>()));
+
+            ((IDisposable)provider).Dispose();
+            foreach (EventInfo e in eventInterface.GetEvents())
+                source.Raise(sourceInterface, e.Name, MadeUpArgs(sourceInterface.GetMethod(e.Name)));
+            Assert.Empty(calls);
         }
     }
 }

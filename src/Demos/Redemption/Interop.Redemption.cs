@@ -934,6 +934,31 @@ namespace Redemption
             }
         }
 
+        // Unadvises every sink and releases the connection point; Dispose runs it.
+        ~IRDOFolderEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int iEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < iEventSinkCount; i++)
+                        {
+                            IRDOFolderEvents_SinkHelper EventSink = (IRDOFolderEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                    // A finalizer must not throw: the server may be gone already.
+                }
+            }
+        }
+
         public IRDOFolderEvents_EventProvider(object ConnectionPointContainer_)
         {
             m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer) ConnectionPointContainer_, false);
@@ -1091,6 +1116,31 @@ namespace Redemption
                             break;
                         }
                     }
+                }
+            }
+        }
+
+        // Unadvises every sink and releases the connection point; Dispose runs it.
+        ~IRDOSessionEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int iEventSinkCount = m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < iEventSinkCount; i++)
+                        {
+                            IRDOSessionEvents_SinkHelper EventSink = (IRDOSessionEvents_SinkHelper)m_aEventSinkHelpers[i];
+                            m_ConnectionPoint.Unadvise(EventSink.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                    // A finalizer must not throw: the server may be gone already.
                 }
             }
         }

@@ -444,6 +444,33 @@ namespace Redemption
         event IRDOStoresEvents_StoreRemoveEventHandler IRDOStoresEvents_Event.StoreRemove { add { add_StoreRemove(value); } remove { remove_StoreRemove(value); } }
         event IRDOStoresEvents_CollectionModifiedEventHandler IRDOStoresEvents_Event.CollectionModified { add { add_CollectionModified(value); } remove { remove_CollectionModified(value); } }
 
+        // Unadvises every sink and releases the connection point; Dispose runs it.
+        ~IRDOStoresEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IRDOStoresEvents_SinkHelper helper = (IRDOStoresEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer must not throw: the server may be gone already.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
 		public IRDOStoresEvents_EventProvider(object pointContainer)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
@@ -451,6 +478,7 @@ namespace Redemption
 
         public void Dispose()
         {
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 	}
@@ -759,6 +787,33 @@ namespace Redemption
         event IRDOAccountsEvents_AccountBeforeRemoveEventHandler IRDOAccountsEvents_Event.AccountBeforeRemove { add { add_AccountBeforeRemove(value); } remove { remove_AccountBeforeRemove(value); } }
         event IRDOAccountsEvents_AccountOrderChangeEventHandler IRDOAccountsEvents_Event.AccountOrderChange { add { add_AccountOrderChange(value); } remove { remove_AccountOrderChange(value); } }
 
+        // Unadvises every sink and releases the connection point; Dispose runs it.
+        ~IRDOAccountsEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IRDOAccountsEvents_SinkHelper helper = (IRDOAccountsEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer must not throw: the server may be gone already.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
 		public IRDOAccountsEvents_EventProvider(object pointContainer)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
@@ -766,6 +821,7 @@ namespace Redemption
 
         public void Dispose()
         {
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 	}
@@ -867,6 +923,33 @@ namespace Redemption
             remove { this.Unadvise(helper => helper.m_OnProgressDelegate, value); }
         }
 
+        // Unadvises every sink and releases the connection point; Dispose runs it.
+        ~IRDOFolderSynchronizerEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        IRDOFolderSynchronizerEvents_SinkHelper helper = (IRDOFolderSynchronizerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer must not throw: the server may be gone already.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
 		public IRDOFolderSynchronizerEvents_EventProvider(object pointContainer)
 		{
 			this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)pointContainer, false);
@@ -874,6 +957,7 @@ namespace Redemption
 
         public void Dispose()
         {
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 	}
