@@ -6,7 +6,7 @@ namespace Redemption {
     /// </summary>
     [ComImport()]
     [Guid("F8408EB8-6B65-4704-810C-29795E67C0DD")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOItems : System.Collections.IEnumerable {
         
         /// <summary>
@@ -73,13 +73,12 @@ namespace Redemption {
         void Remove([In()] int Index, [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FDefaultCollelem)))]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
-            "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FDefaultCollelem)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
         
         [DispId(1610743821)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOMail _Restore([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
@@ -127,7 +126,7 @@ namespace Redemption {
         void RemoveMultiple([In()] [MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [Optional()] [In()] [MarshalAs(UnmanagedType.Struct)] object DeleteFlags);
         
         [DispId(1610743827)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         RDOMail _Restore2([In()] [MarshalAs(UnmanagedType.Struct)] object Index);
         
@@ -148,27 +147,27 @@ namespace Redemption {
         void MoveMultiple([In()] [MarshalAs(UnmanagedType.Struct)] object EntryIdsOrArrayOfMessages, [In()] [MarshalAs(UnmanagedType.Interface)] RDOFolder TargetFolder);
         
         [DispId(1610743828)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder1();
         
         [DispId(1610743829)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder2();
         
         [DispId(1610743830)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder3();
         
         [DispId(1610743831)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder4();
         
         [DispId(1610743832)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder5();
         
         [DispId(1610743833)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Placeholder6();
     }
     
@@ -177,7 +176,7 @@ namespace Redemption {
     /// </summary>
     [Guid("0E5B5CD0-7C63-4E3F-B806-5372C68243CA")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOItemsEvents {
         
@@ -234,7 +233,7 @@ namespace Redemption {
     /// Represents a journal item.
     /// </summary>
     [Guid("82BD1792-2C5A-404F-895A-4B765B3FE344")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOJournalItem : IRDOMail {
         
@@ -424,7 +423,7 @@ namespace Redemption {
     /// Represents the junk e-mail options.
     /// </summary>
     [Guid("4302F853-91AD-4621-BB55-DEB217F06820")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOJunkEmailOptions {
         
@@ -441,7 +440,7 @@ namespace Redemption {
     /// Represents a LDAP account.
     /// </summary>
     [Guid("D4714885-2180-45F1-8C65-D97C20C184AB")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOLDAPAccount : IRDOMAPIAccount {
         
@@ -462,20 +461,20 @@ namespace Redemption {
         void Save();
         
         [DispId(19)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod3();
         
         [DispId(20)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod4();
         
         [DispId(21)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _ReservedMethod5();
     }
     
     [Guid("B1442519-608B-4607-8168-DDC2A983525B")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOLink {
         
@@ -484,7 +483,7 @@ namespace Redemption {
     }
     
     [Guid("263FD351-546E-4CE8-BDB4-C7F1856B428B")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDOLinks : System.Collections.IEnumerable {
         
@@ -503,9 +502,8 @@ namespace Redemption {
         void Clear();
         
         [DispId(-4)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
-            "stomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         System.Collections.IEnumerator GetEnumerator();
     }
 }

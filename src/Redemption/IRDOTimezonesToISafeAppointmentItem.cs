@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("B947D1ED-3F3C-4E70-AAE7-57C36AF61ED6")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOTimezones : System.Collections.IEnumerable
@@ -34,7 +34,7 @@ namespace Redemption
         System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("FBBFC775-7140-411D-903A-EEFBBDA3EE0F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOUserProperties : System.Collections.IEnumerable
@@ -70,7 +70,7 @@ namespace Redemption
         bool AddDefaultFormProperties();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("51E98852-76F2-4288-B110-BE04F4261109")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOUserProperty
@@ -81,7 +81,7 @@ namespace Redemption
         void Delete();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1EC95443-E07D-4215-9118-43A60941995A")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOWeatherForecastCollection : System.Collections.IEnumerable
@@ -99,7 +99,7 @@ namespace Redemption
         System.Collections.IEnumerator GetEnumerator();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("A356B3E5-E8EA-4E44-8225-AB3C485DA531")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOWeatherLocation
@@ -115,7 +115,7 @@ namespace Redemption
         RDOWeatherConditions GetCurrentConditions();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("6A005F3E-7B33-402B-9C6C-1FC67FF206C7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOWeatherLocations : IRDOWeatherLocationsStatic
@@ -156,7 +156,7 @@ namespace Redemption
         void Clear();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("53A11E5B-A07D-4E9A-9EA3-B903295E8A12")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOWeatherLocationsStatic : System.Collections.IEnumerable
@@ -184,7 +184,7 @@ namespace Redemption
         void _Reserved2();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("9F11E54E-13F7-42D5-9BE8-5973BAE94B69")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRDOWeatherServices
@@ -200,7 +200,7 @@ namespace Redemption
         void Save();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E206FB9D-3F15-4130-A977-3FCAD9CE1188")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRTFEditor : IPlainTextEditor
@@ -239,7 +239,7 @@ namespace Redemption
         void Undo();
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("60E5F55E-236F-422D-A5F9-560F1778CCD4")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRestrictionAnd : _IRestrictionCollection
@@ -264,7 +264,7 @@ namespace Redemption
         _Restriction Item([System.Runtime.InteropServices.In()] int Index);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("205C0C08-8FD8-49E4-BC1C-8DB84092A954")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRestrictionComment : _IRestriction
@@ -276,7 +276,7 @@ namespace Redemption
         _Restriction SetKind([System.Runtime.InteropServices.In()] RestrictionKind Kind);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("1D5D6B1D-98D4-40E5-BE7A-3122FDDE4EC7")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRestrictionCount : _IRestriction
@@ -288,7 +288,7 @@ namespace Redemption
         _Restriction SetKind([System.Runtime.InteropServices.In()] RestrictionKind Kind);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("2B539D9C-127A-4F10-855F-EF31C83D2007")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRestrictionNot : _IRestriction
@@ -300,7 +300,7 @@ namespace Redemption
         _Restriction SetKind([System.Runtime.InteropServices.In()] RestrictionKind Kind);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("278EAD7A-2A45-4D4E-ACB4-A1A4AD9BB54B")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRestrictionOr : _IRestrictionCollection
@@ -325,7 +325,7 @@ namespace Redemption
         _Restriction Item([System.Runtime.InteropServices.In()] int Index);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("62B6A513-3764-42CD-8410-9B81E8DFF135")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IRestrictionSub : _IRestriction
@@ -337,7 +337,7 @@ namespace Redemption
         _Restriction SetKind([System.Runtime.InteropServices.In()] RestrictionKind Kind);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("BA269024-77AC-4E8E-A573-330821AA9CE0")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImport()]
@@ -352,7 +352,7 @@ namespace Redemption
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void ISafeApplicationEvents_BeforePrintEventHandler([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object Item);
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("35EFAD55-134A-47BF-912A-44A9D9FD556F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface ISafeAppointmentItem : _ISafeItem

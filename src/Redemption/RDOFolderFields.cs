@@ -1,4 +1,3 @@
-using Redemption;
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
