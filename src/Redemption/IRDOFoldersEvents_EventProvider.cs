@@ -290,9 +290,9 @@ namespace Redemption
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid tmp = new System.Guid(new byte [] {(byte)0xd1,(byte)0x7d,(byte)0x15,(byte)0x45,(byte)0xf5,(byte)0xce,(byte)0xfc,(byte)0x4e,(byte)0x99,(byte)0xf8,(byte)0x79,(byte)0x70,(byte)0x93,(byte)0x4c,(byte)0xc5,(byte)0x5d});
-            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            Guid eventGuid = new Guid("45157DD1-CEF5-4EFC-99F8-7970934CC55D");
+            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         #endregion

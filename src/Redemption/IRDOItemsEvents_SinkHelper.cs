@@ -11,37 +11,29 @@ namespace Redemption
 		public int m_dwCookie;
 		public void ItemChange(RDOMail item)
 		{
-			checked {
-				if(m_ItemChangeDelegate != null) {
-					m_ItemChangeDelegate((item));
-				}
+			if(m_ItemChangeDelegate != null) {
+				m_ItemChangeDelegate(item);
 			}
 		}
 		public void ItemAdd(RDOMail item)
 		{
-			checked {
-				if(m_ItemAddDelegate != null) {
-					m_ItemAddDelegate((item));
-				}
+			if(m_ItemAddDelegate != null) {
+				m_ItemAddDelegate(item);
 			}
 		}
 		public void ItemRemove(string key)
 		{
-			checked {
-				if(m_ItemRemoveDelegate != null) {
-					m_ItemRemoveDelegate((key));
-				}
+			if(m_ItemRemoveDelegate != null) {
+				m_ItemRemoveDelegate(key);
 			}
 		}
 		public void CollectionModified()
 		{
-			checked {
-				if(m_CollectionModifiedDelegate != null) {
-					m_CollectionModifiedDelegate();
-				}
+			if(m_CollectionModifiedDelegate != null) {
+				m_CollectionModifiedDelegate();
 			}
 		}
-		internal IRDOItemsEvents_SinkHelper() : base()
+		internal IRDOItemsEvents_SinkHelper()
 		{
 			m_dwCookie = 0;
 			m_ItemChangeDelegate = null;

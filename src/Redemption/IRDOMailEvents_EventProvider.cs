@@ -350,9 +350,9 @@ namespace Redemption
         private void Init()
         {
             IConnectionPoint connectionPoint = null;
-            Guid tmp = new System.Guid(new byte [] {(byte)0x8e,(byte)0xe3,(byte)0x0,(byte)0xd,(byte)0x5d,(byte)0x31,(byte)0xd5,(byte)0x49,(byte)0x93,(byte)0x31,(byte)0x80,(byte)0xbc,(byte)0x15,(byte)0x59,(byte)0xc0,(byte)0xe7});
-            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp, out connectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+            Guid eventGuid = new Guid("0D00E38E-315D-49D5-9331-80BC1559C0E7");
+            ((IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         #endregion

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3120A5E4-552D-4EDF-8C48-70C5D5FF22D2"), TypeLibType(0x1040)]
+    [ComImport, Guid("3120A5E4-552D-4EDF-8C48-70C5D5FF22D2"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeContactItem : _ISafeItem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xbadbad)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("D7E6FB7C-A22F-4A9D-A89D-653D1AA37324"), TypeLibType(0x1040)]
+    [ComImport, Guid("D7E6FB7C-A22F-4A9D-A89D-653D1AA37324"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeCurrentUser : IAddressEntry
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x302)]
@@ -16,7 +16,7 @@ namespace Redemption
         string GetFreeBusy([In] DateTime Start, [In] int MinPerChar, [MarshalAs(UnmanagedType.Struct), Optional, In] object CompleteFormat);
         [DispId(0x300), MethodImpl(MethodImplOptions.InternalCall)]
         void Update([In, Optional, MarshalAs(UnmanagedType.Struct)] object MakePermanent, [MarshalAs(UnmanagedType.Struct), Optional, In] object Refresh);
-        [DispId(0x307), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x307), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UpdateFreeBusy();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         void Cleanup();

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("EBB4EBA9-D546-4C85-A05A-167BF875FB83"), TypeLibType(0x1040)]
+    [ComImport, Guid("EBB4EBA9-D546-4C85-A05A-167BF875FB83"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeDistList : _ISafeItem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xbadbad)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1040), ComImport, Guid("D6B8D3F2-18AE-453D-86FA-05DFD01DB618")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("D6B8D3F2-18AE-453D-86FA-05DFD01DB618")]
     public interface ISafeExplorer
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1040), Guid("6E4C6020-2932-4DDD-BDA8-998AE4CDF50D"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("6E4C6020-2932-4DDD-BDA8-998AE4CDF50D"), ComImport]
     public interface ISafeInspector
     {
         [DispId(0x6002000a), MethodImpl(MethodImplOptions.InternalCall)]

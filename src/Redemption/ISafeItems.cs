@@ -5,7 +5,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, DefaultMember("_Item"), Guid("D80AC53D-E102-4A55-A265-529A626515E5"), TypeLibType(0x1040)]
+    [ComImport, DefaultMember("_Item"), Guid("D80AC53D-E102-4A55-A265-529A626515E5"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeItems
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5f)]

@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1040), Guid("E3EC74BB-5522-462D-A00F-2728C53FCA04"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E3EC74BB-5522-462D-A00F-2728C53FCA04"), ComImport]
     public interface ISafeJournalItem : _ISafeItem
     {
         [DispId(0xbadbad), MethodImpl(MethodImplOptions.InternalCall)]

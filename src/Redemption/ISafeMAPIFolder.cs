@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1040), Guid("31CE2164-4D5C-4508-BCA7-B10E11D08E6B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("31CE2164-4D5C-4508-BCA7-B10E11D08E6B")]
     public interface ISafeMAPIFolder : _IBaseItem
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xbadbad)]

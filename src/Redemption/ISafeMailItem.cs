@@ -4,7 +4,7 @@ namespace Redemption
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(0x1040), Guid("0A95BE2D-1543-46BE-AD6D-18653034BF87")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0A95BE2D-1543-46BE-AD6D-18653034BF87")]
     public interface ISafeMailItem : _ISafeItem
     {
         [DispId(0xbadbad), MethodImpl(MethodImplOptions.InternalCall)]

@@ -7,7 +7,7 @@ namespace Redemption
     using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
-    [ComImport, Guid("2E99C8F6-3A35-44A8-996E-9652B546DCE1"), TypeLibType(0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("2E99C8F6-3A35-44A8-996E-9652B546DCE1"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ISafeMailItemEvents
     {
         [DispId(63000), MethodImpl(MethodImplOptions.InternalCall)]
@@ -73,10 +73,9 @@ namespace Redemption
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid g = new Guid(new byte[] { 0xf6, 0xc8, 0x99, 0x2e, 0x35, 0x3a, 0xa8, 0x44, 0x99, 0x6e, 
-                0x96, 0x52, 0xb5, 0x46, 0xdc, 0xe1 });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            Guid eventGuid = new Guid("2E99C8F6-3A35-44A8-996E-9652B546DCE1");
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventGuid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
