@@ -73,7 +73,6 @@ namespace Redemption
             if (this.m_OnSyncItemDelegate != null)
             {
                 this.m_OnSyncItemDelegate(SyncItem, out NewMail, ref Cancel);
-                return;
             }
         }
 
@@ -82,7 +81,6 @@ namespace Redemption
             if (this.m_OnSyncHiddenItemDelegate != null)
             {
                 this.m_OnSyncHiddenItemDelegate(SyncItem, out NewMail, ref Cancel);
-                return;
             }
         }
 
@@ -91,7 +89,6 @@ namespace Redemption
             if (this.m_OnSyncFolderDelegate != null)
             {
                 this.m_OnSyncFolderDelegate(SyncFolder, ref Cancel);
-                return;
             }
         }
 
@@ -100,7 +97,6 @@ namespace Redemption
             if (this.m_OnProgressDelegate != null)
             {
                 this.m_OnProgressDelegate(Progress, ProgressMax, ref Cancel);
-                return;
             }
         }
 
@@ -146,7 +142,6 @@ namespace Redemption
             if (this.m_AccountChangeDelegate != null)
             {
                 this.m_AccountChangeDelegate(Account);
-                return;
             }
         }
 
@@ -155,16 +150,14 @@ namespace Redemption
             if (this.m_AccountAddDelegate != null)
             {
                 this.m_AccountAddDelegate(Account);
-                return;
             }
         }
 
-        public void AccountRemove(int Serial)
+        public void AccountRemove(int AccountID)
         {
             if (this.m_AccountRemoveDelegate != null)
             {
-                this.m_AccountRemoveDelegate(Serial);
-                return;
+                this.m_AccountRemoveDelegate(AccountID);
             }
         }
 
@@ -173,7 +166,6 @@ namespace Redemption
             if (this.m_AccountBeforeRemoveDelegate != null)
             {
                 this.m_AccountBeforeRemoveDelegate(Account);
-                return;
             }
         }
 
@@ -182,7 +174,6 @@ namespace Redemption
             if (this.m_AccountOrderChangeDelegate != null)
             {
                 this.m_AccountOrderChangeDelegate();
-                return;
             }
         }
 
@@ -208,17 +199,16 @@ namespace Redemption
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid g = new Guid(new byte[] { 0xc3, 0xac, 0x2d, 0, 0x8f, 0xfe, 0xce, 0x44, 0xa8, 0x77, 
-                0x24, 0xba, 0xc, 0xeb, 0x90, 0x57 });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            Guid eventGuid = new Guid("002DACC3-FE8F-44CE-A877-24BA0CEB9057");
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventGuid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
         public void add_StoreChange(IRDOStoresEvents_StoreChangeEventHandler value)
         {
             IRDOStoresEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -227,9 +217,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOStoresEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StoreChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -274,7 +264,7 @@ namespace Redemption
         public void add_StoreAdd(IRDOStoresEvents_StoreAddEventHandler value)
         {
             IRDOStoresEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -283,9 +273,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOStoresEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StoreAddDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -330,7 +320,7 @@ namespace Redemption
         public void add_StoreRemove(IRDOStoresEvents_StoreRemoveEventHandler value)
         {
             IRDOStoresEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -339,9 +329,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOStoresEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StoreRemoveDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -386,7 +376,7 @@ namespace Redemption
         public void add_CollectionModified(IRDOStoresEvents_CollectionModifiedEventHandler value)
         {
             IRDOStoresEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -395,9 +385,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOStoresEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_CollectionModifiedDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -494,17 +484,16 @@ namespace Redemption
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid g = new Guid(new byte[] { 0x2f, 0x3f, 0x8e, 0x6b, 0xae, 0x8a, 0x82, 0x44, 0x84, 0x92, 
-                0x4b, 0xbb, 0xf7, 0x10, 0, 0xce });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            Guid eventGuid = new Guid("6B8E3F2F-8AAE-4482-8492-4BBBF71000CE");
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventGuid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
         public void add_AccountChange(IRDOAccountsEvents_AccountChangeEventHandler value)
         {
             IRDOAccountsEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -513,9 +502,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOAccountsEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AccountChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -560,7 +549,7 @@ namespace Redemption
         public void add_AccountAdd(IRDOAccountsEvents_AccountAddEventHandler value)
         {
             IRDOAccountsEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -569,9 +558,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOAccountsEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AccountAddDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -616,7 +605,7 @@ namespace Redemption
         public void add_AccountRemove(IRDOAccountsEvents_AccountRemoveEventHandler value)
         {
             IRDOAccountsEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -625,9 +614,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOAccountsEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AccountRemoveDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -672,7 +661,7 @@ namespace Redemption
         public void add_AccountBeforeRemove(IRDOAccountsEvents_AccountBeforeRemoveEventHandler value)
         {
             IRDOAccountsEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -681,9 +670,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOAccountsEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AccountBeforeRemoveDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -728,7 +717,7 @@ namespace Redemption
         public void add_AccountOrderChange(IRDOAccountsEvents_AccountOrderChangeEventHandler value)
         {
             IRDOAccountsEvents_SinkHelper helper;
-            int num;
+            int cookie;
             Monitor.Enter(this);
             try
             {
@@ -737,9 +726,9 @@ namespace Redemption
                     this.Init();
                 }
                 helper = new IRDOAccountsEvents_SinkHelper();
-                num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AccountOrderChangeDelegate = value;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -837,10 +826,9 @@ namespace Redemption
         private void Init()
         {
             IConnectionPoint ppCP = null;
-            Guid g = new Guid(new byte[] { 0xa0, 0x41, 0x7a, 0x71, 0xc6, 0xd1, 0x8e, 0x44, 0xba, 0x23, 
-                0xaa, 0x10, 6, 0xd6, 0x7f, 0x4d });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref g, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint)ppCP;
+            Guid eventGuid = new Guid("717A41A0-D1C6-448E-BA23-AA1006D67F4D");
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventGuid, out ppCP);
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -854,9 +842,9 @@ namespace Redemption
                     this.Init();
                 }
                 IRDOFolderSynchronizerEvents_SinkHelper helper = new IRDOFolderSynchronizerEvents_SinkHelper();
-                int num = 0;
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                int cookie = 0;
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 setDelegate(helper);
                 this.m_aEventSinkHelpers.Add(helper);
             }

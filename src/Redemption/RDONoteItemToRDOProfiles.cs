@@ -11,7 +11,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("4da18158-5702-4874-8e0a-1285378b6e18")]
-    public class RDONoteItemClass : RDONoteItem, IRDONoteItem, Redemption.IRDOMailEvents_Event // 4da18158-5702-4874-8e0a-1285378b6e18
+    public class RDONoteItemClass : RDONoteItem, IRDONoteItem, Redemption.IRDOMailEvents_Event
     {
 
         [global::System.Runtime.InteropServices.DispId(2)]
@@ -130,7 +130,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("7edecd67-af6f-4f90-a957-e951cadbe5c1")]
-    public class RDOOutOfOfficeAssistantClass : RDOOutOfOfficeAssistant, IRDOOutOfOfficeAssistant // 7edecd67-af6f-4f90-a957-e951cadbe5c1
+    public class RDOOutOfOfficeAssistantClass : RDOOutOfOfficeAssistant, IRDOOutOfOfficeAssistant
     {
 
         [global::System.Runtime.InteropServices.DispId(1610743823)]
@@ -152,7 +152,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("c9deb266-5b97-4381-8934-ce1e743cedf7")]
-    public class RDOPOP3AccountClass : RDOPOP3Account, IRDOPOP3Account // c9deb266-5b97-4381-8934-ce1e743cedf7
+    public class RDOPOP3AccountClass : RDOPOP3Account, IRDOPOP3Account
     {
 
         [global::System.Runtime.InteropServices.DispId(12)]
@@ -189,7 +189,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("9d398c06-aeee-40c8-91c0-5174406a01a6")]
-    public class RDOPSTAccountClass : RDOPSTAccount, IRDOPSTAccount // 9d398c06-aeee-40c8-91c0-5174406a01a6
+    public class RDOPSTAccountClass : RDOPSTAccount, IRDOPSTAccount
     {
 
         [global::System.Runtime.InteropServices.DispId(12)]
@@ -226,7 +226,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("dd894ed1-4e6e-42f2-b462-258169377c30")]
-    public class RDOPictureClass : RDOPicture, IRDOPicture // dd894ed1-4e6e-42f2-b462-258169377c30
+    public class RDOPictureClass : RDOPicture, IRDOPicture
     {
 
         [global::System.Runtime.InteropServices.DispId(1610743808)]
@@ -351,7 +351,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Redemption.IRDOMailEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("f0c98335-3eb1-4f76-84f6-1a077be81a20")]
-    public class RDOPostItemClass : RDOPostItem, IRDOPostItem, Redemption.IRDOMailEvents_Event // f0c98335-3eb1-4f76-84f6-1a077be81a20
+    public class RDOPostItemClass : RDOPostItem, IRDOPostItem, Redemption.IRDOMailEvents_Event
     {
 
         [global::System.Runtime.InteropServices.DispId(2)]
@@ -487,7 +487,7 @@ namespace Redemption
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("72d1fc2d-69ea-41fb-8514-eb690c9dbae2")]
-    public class RDOProfilesClass : RDOProfiles, IRDOProfiles, System.Collections.IEnumerable // 72d1fc2d-69ea-41fb-8514-eb690c9dbae2
+    public class RDOProfilesClass : RDOProfiles, IRDOProfiles, System.Collections.IEnumerable
     {
 
         [global::System.Runtime.InteropServices.DispId(1610743810)]

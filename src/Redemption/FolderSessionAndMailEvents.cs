@@ -374,34 +374,13 @@ namespace Redemption
         private void Init()
         {
             ComTypes.IConnectionPoint cp = null;
-            Guid IID_ConnectionPoint = new
-                Guid(
-                    new byte[]
-                    {
-                        243,
-                        80,
-                        123,
-                        210,
-                        4,
-                        196,
-                        61,
-                        66,
-                        150,
-                        230,
-                        78,
-                        173,
-                        251,
-                        184,
-                        53,
-                        113
-                    }
-                );
+            Guid eventGuid = new Guid("D27B50F3-C404-423D-96E6-4EADFBB83571");
 
             ((ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(
-                ref IID_ConnectionPoint,
+                ref eventGuid,
                 out cp);
 
-            m_ConnectionPoint = (ComTypes.IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -959,9 +938,9 @@ namespace Redemption
             }
         }
 
-        public IRDOFolderEvents_EventProvider(object ConnectionPointContainer_)
+        public IRDOFolderEvents_EventProvider(object connectionPointContainer)
         {
-            m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer) ConnectionPointContainer_, false);
+            m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         event IRDOFolderEvents_OnModifiedEventHandler IRDOFolderEvents_Event.OnModified { add { add_OnModified(value); } remove { remove_OnModified(value); } }
@@ -992,34 +971,13 @@ namespace Redemption
         private void Init()
         {
             ComTypes.IConnectionPoint cp = null;
-            Guid IID_ConnectionPoint = new
-                Guid(
-                    new byte[]
-                    {
-                        92,
-                        196,
-                        252,
-                        191,
-                        126,
-                        217,
-                        161,
-                        72,
-                        149,
-                        72,
-                        103,
-                        150,
-                        250,
-                        3,
-                        52,
-                        236
-                    }
-                );
+            Guid eventGuid = new Guid("BFFCC45C-D97E-48A1-9548-6796FA0334EC");
 
             ((ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(
-                ref IID_ConnectionPoint,
+                ref eventGuid,
                 out cp);
 
-            m_ConnectionPoint = (ComTypes.IConnectionPoint)cp;
+            m_ConnectionPoint = cp;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
@@ -1145,9 +1103,9 @@ namespace Redemption
             }
         }
 
-        public IRDOSessionEvents_EventProvider(object ConnectionPointContainer_)
+        public IRDOSessionEvents_EventProvider(object connectionPointContainer)
         {
-            m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer) ConnectionPointContainer_, false);
+            m_wkConnectionPointContainer = new WeakReference((ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         event IRDOSessionEvents_OnNewMailEventHandler IRDOSessionEvents_Event.OnNewMail { add { add_OnNewMail(value); } remove { remove_OnNewMail(value); } }
