@@ -10,7 +10,6 @@ namespace Redemption {
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOQuickStepActionNewMeeting : IRDOQuickStepAction {
         
-        // Methods
         [DispId(1610743821)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();

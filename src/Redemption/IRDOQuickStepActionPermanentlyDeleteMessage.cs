@@ -10,7 +10,6 @@ namespace Redemption {
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDOQuickStepActionPermanentlyDeleteMessage : IRDOQuickStepAction {
         
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743821)]
         void Delete();

@@ -10,7 +10,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDOQuickStepActionReplyWithMeeting : IRDOQuickStepActionNewMeeting {
         
-        // Methods
         [DispId(1610743821)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();

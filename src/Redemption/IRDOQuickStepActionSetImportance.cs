@@ -10,7 +10,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDOQuickStepActionSetImportance : IRDOQuickStepAction {
         
-        // Methods
         [DispId(1610743821)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();

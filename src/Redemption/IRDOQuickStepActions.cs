@@ -10,7 +10,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDOQuickStepActions : IEnumerable {
         
-        // Methods
         [DispId(1610743809)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -10,7 +10,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDOQuickSteps : IEnumerable {
         
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743808)]

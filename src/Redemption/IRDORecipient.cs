@@ -10,7 +10,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDORecipient {
         
-        // Methods
         [DispId(110)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();

@@ -9,7 +9,6 @@ namespace Redemption {
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDORecurrencePattern {
         
-        // Methods
         [DispId(1610743837)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -10,7 +10,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDOReminder {
         
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         void Dismiss();

@@ -11,7 +11,6 @@ namespace Redemption {
     [ComImport()]
     public interface IRDOReminders : IEnumerable {
         
-        // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         [return: MarshalAs(UnmanagedType.Interface)]
