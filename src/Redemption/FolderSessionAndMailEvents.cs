@@ -220,7 +220,6 @@ namespace Redemption
         }
 
         internal IRDOFolderEvents_SinkHelper()
-            : base()
         {
             m_dwCookie = 0;
             m_OnModifiedDelegate = null;
@@ -293,7 +292,6 @@ namespace Redemption
         }
 
         internal IRDOSessionEvents_SinkHelper()
-            : base()
         {
             m_dwCookie = 0;
             m_OnNewMailDelegate = null;
@@ -354,7 +352,6 @@ namespace Redemption
         }
 
         internal IRDOMailEvents_SinkHelper()
-            : base()
         {
             m_dwCookie = 0;
             m_OnModifiedDelegate = null;
