@@ -91,5 +91,12 @@ namespace Redemption.Tests
                 }
             }
         }
+
+        [Fact]
+        public void MapiCodesAreTheErrorCodesThatTheServerReturns()
+        {
+            Assert.Equal(unchecked((int)0x8004011B), (int)MAPICode.MAPI_E_CORRUPT_DATA);
+            Assert.Equal(unchecked((int)0x8004060B), (int)MAPICode.MAPI_E_FOLDER_CYCLE);
+        }
     }
 }
