@@ -21,6 +21,8 @@ namespace Redemption.Stubs
         internal const int CannotConnect = unchecked((int)0x80040202);
 
         private readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
+        // The CLR keeps the providers it builds with the COM object, so none is finalized while the object lives.
+        private readonly List<object> providers = new List<object>();
 
         public EventSource(params Type[] sourceInterfaces)
         {
@@ -34,7 +36,9 @@ namespace Redemption.Stubs
             var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(ComEventInterfaceAttribute));
             if (attribute == null)
                 throw new ArgumentException(typeof(T) + " names no event provider");
-            return (T)Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+            object provider = Activator.CreateInstance(attribute.EventProvider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+            providers.Add(provider);
+            return (T)provider;
         }
 
         // Calls the source interface's method on every advised sink; returns the arguments, with what the sinks set in ref/out ones.
